@@ -32,11 +32,18 @@ namespace SafeEraseResources.Tests
 			Assert.Equal("Cancel", SettingsStrings.Button_Cancel);
 		}
 
+		[Fact]
+		public void PageStringsHoldTheirText()
+		{
+			Assert.Equal("Free space", PageStrings.TileButton_FreeSpace_Header);
+		}
+
 		[Theory]
 		[InlineData(typeof(Resources))]
 		[InlineData(typeof(ControlStrings))]
 		[InlineData(typeof(ReportStrings))]
 		[InlineData(typeof(SettingsStrings))]
+		[InlineData(typeof(PageStrings))]
 		public void EveryPropertyHoldsTextThatFormats(Type resourceClass)
 		{
 			var properties = resourceClass.GetProperties(BindingFlags.Public | BindingFlags.Static)
