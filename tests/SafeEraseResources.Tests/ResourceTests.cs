@@ -44,6 +44,7 @@ namespace SafeEraseResources.Tests
 		[InlineData(typeof(ReportStrings))]
 		[InlineData(typeof(SettingsStrings))]
 		[InlineData(typeof(PageStrings))]
+		[InlineData(typeof(Strings))]
 		public void EveryPropertyHoldsTextThatFormats(Type resourceClass)
 		{
 			var properties = resourceClass.GetProperties(BindingFlags.Public | BindingFlags.Static)
@@ -58,6 +59,27 @@ namespace SafeEraseResources.Tests
 					string.Format(value, new object[items]);
 				}
 			}
+		}
+
+		[Fact]
+		public void StringsReplaceThePlaceholdersWithTheConfigValues()
+		{
+			Assert.Equal(Config.Globals.ProductName, Strings.ApplicationName);
+			Assert.Equal("About " + Config.Globals.ProductName, Strings.AboutDialog_Title);
+			Assert.Equal("Version " + Config.Product.VersionString, Strings.About_Version);
+			Assert.Equal(Config.Product.Copyright, Strings.About_Copyright);
+			Assert.Equal(Config.ProductURI.HomeURI, Strings.About_Home_URI);
+			Assert.Contains(Config.Product.ExecutableFile, Strings.OtherInstanceOpen);
+			var unreplaced = typeof(Strings).GetProperties(BindingFlags.Public | BindingFlags.Static)
+				.Where(property => property.PropertyType == typeof(string) && Regex.IsMatch((string)property.GetValue(null), "#[A-Z]+#"))
+				.Select(property => property.Name);
+			Assert.Empty(unreplaced);
+		}
+
+		[Fact]
+		public void StringsGiveAnEmptyStringForAMissingKey()
+		{
+			Assert.Equal(string.Empty, Strings.ResourceManager.GetString("NoSuchKey", Strings.Culture));
 		}
 
 		[Fact]
