@@ -10,9 +10,9 @@ namespace SafeEraseResources.Config
 
 	public static class Product
 	{
-		public static string VersionString => typeof(Product).Assembly.GetName().Version.ToString(3);
+		public static string VersionString { get; } = typeof(Product).Assembly.GetName().Version.ToString(3);
 
-		public static string Copyright => typeof(Product).Assembly.GetCustomAttribute<AssemblyCopyrightAttribute>().Copyright;
+		public static string Copyright { get; } = typeof(Product).Assembly.GetCustomAttribute<AssemblyCopyrightAttribute>().Copyright;
 
 		public const string ExecutableFile = "VelmeLio.exe";
 	}
